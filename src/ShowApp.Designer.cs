@@ -10,7 +10,7 @@ namespace AppShow
 
         private Label lblShow;
         private Label label1;
-        private TextBox txtParamas;
+        private TextBox txtParams;
 
         protected override void Dispose(bool disposing)
         {
@@ -26,7 +26,7 @@ namespace AppShow
             // init controls
             lblShow = new Label();
             label1 = new Label();
-            txtParamas = new TextBox();
+            txtParams = new TextBox();
             SuspendLayout();
             //
             // lblShow
@@ -55,17 +55,17 @@ namespace AppShow
             label1.Text = "Params:";
             label1.TextAlign = ContentAlignment.MiddleLeft;
             // 
-            // txtParamas
+            // txtParams
             // 
-            txtParamas.BackColor = SystemColors.Info;
-            txtParamas.Location = new Point(11, 120);
-            txtParamas.Multiline = true;
-            txtParamas.Name = "txtParamas";
-            txtParamas.ReadOnly = true;
-            txtParamas.ScrollBars = ScrollBars.Both;
-            txtParamas.Size = new Size(924, 139);
-            txtParamas.TabIndex = 2;
-            txtParamas.WordWrap = false;
+            txtParams.BackColor = SystemColors.Info;
+            txtParams.Location = new Point(11, 120);
+            txtParams.Multiline = true;
+            txtParams.Name = "txtParams";
+            txtParams.ReadOnly = true;
+            txtParams.ScrollBars = ScrollBars.Both;
+            txtParams.Size = new Size(924, 139);
+            txtParams.TabIndex = 2;
+            txtParams.WordWrap = false;
             // 
             // ShowApp
             // 
@@ -73,7 +73,7 @@ namespace AppShow
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = Color.Yellow;
             ClientSize = new Size(947, 271);
-            Controls.Add(txtParamas);
+            Controls.Add(txtParams);
             Controls.Add(label1);
             Controls.Add(lblShow);
             Name = "ShowApp";

@@ -23,7 +23,7 @@ namespace AppShow
             {
                 for (var i = 0; i < n; i++)
                 {
-                    txtParamas.AppendText(args[i] + Environment.NewLine);
+                    txtParams.AppendText(args[i] + Environment.NewLine);
                 }
             }
         }

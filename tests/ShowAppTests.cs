@@ -26,7 +26,7 @@ namespace AppShow.Tests
             {
                 form.Show();
                 var expected = string.Join(Environment.NewLine, Environment.GetCommandLineArgs()) + Environment.NewLine;
-                Assert.Equal(expected, form.Controls["txtParamas"].Text);
+                Assert.Equal(expected, form.Controls["txtParams"].Text);
             }
         }
     }
