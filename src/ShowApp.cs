@@ -18,10 +18,9 @@ namespace AppShow
         private void ShowApp_Load(object sender, EventArgs e)
         {
             lblShow.Text = "Started at: " + DateTime.Now.ToString();
-            int n = args.Length;
-            if (n > 0)
+            if (args.Length > 0)
             {
-                for (var i = 0; i < n; i++)
+                for (var i = 0; i < args.Length; i++)
                 {
                     txtParams.AppendText(args[i] + Environment.NewLine);
                 }
